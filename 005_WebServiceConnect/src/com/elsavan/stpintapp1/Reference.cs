@@ -874,4 +874,37 @@ namespace WebServiceConnect.com.elsavan.stpintapp1 {
         
         public GPDSDocumentResponseTask Task;
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.elsavan.com/tds/serviceexchange/GPDSDocumentService/GPDSDocumentOperation")]
+    public enum GPDSDocumentOperationAction {
+        
+        RETRIEVE_DOCUMENT,
+        
+        ANSWERBACK,
+    }
+    
+    /// <summary>
+    /// NOT_EXECUTED is what the getters report when no response holds a status.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.elsavan.com/tds/serviceexchange/GPDSDocumentService/GPDSDocumentOperation")]
+    public enum GPDSDocumentOperationStatus {
+        
+        NOT_EXECUTED,
+        
+        SUCCESS,
+        
+        FAILURE,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.elsavan.com/tds/bdm/spnrcas/document/delivery/DeliveryDocument")]
+    public enum WorkflowQueueWORKFLOW {
+        
+        PRINT,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.elsavan.com/tds/bdm/spnrcas/document/delivery/DeliveryDocument")]
+    public enum DeliveryDeviceDELIVERY_DEVICE {
+        
+        PRINTER,
+    }
 }

@@ -351,4 +351,22 @@ namespace WebServiceConnect.com.elsavan.stpintapp11 {
         
         public GPDSRegistrationResponseTask Task;
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.elsavan.com/tds/serviceexchange/GPDSRegistrationService/GPDSRegistrationOpera" +
+        "tion")]
+    public enum GPDSRegistrationOperationAction {
+        
+        E_RegisterService,
+        
+        E_DeRegisterService,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.elsavan.com/tds/serviceexchange/GPDSRegistrationService/GPDSRegistrationOpera" +
+        "tion")]
+    public enum GPDSRegistrationOperationStatus {
+        
+        E_Success,
+        
+        E_Failure,
+    }
 }
