@@ -90,10 +90,10 @@ namespace XMLDataSnake
 
                 if(xe!=null) 
                 {
-                    rsn = xe.SelectSingleNode("desdraroria::RegisterService");
-                    rdn = xe.SelectSingleNode("desdraroria::RetrieveDocument");
-                    pms = xe.SelectSingleNode("desdraroria::PasswordMaintenanceService");
-                    inis= xe.SelectSingleNode("desdraroria::IniSettings");
+                    rsn = xe.SelectSingleNode("child::RegisterService");
+                    rdn = xe.SelectSingleNode("child::RetrieveDocument");
+                    pms = xe.SelectSingleNode("child::PasswordMaintenanceService");
+                    inis= xe.SelectSingleNode("child::IniSettings");
                 }
                 else
                 {
@@ -104,37 +104,37 @@ namespace XMLDataSnake
 
                 if(rsn!=null)
                 {
-                    subnode = rsn.SelectSingleNode("desdraroria::version");
+                    subnode = rsn.SelectSingleNode("child::version");
                     if(subnode!=null) 
                     {
                         rss.version=subnode.InnerText;
                     }
-                    subnode = rsn.SelectSingleNode("desdraroria::bdmVersion");
+                    subnode = rsn.SelectSingleNode("child::bdmVersion");
                     if(subnode!=null) 
                     {
                         rss.bdmVersion=subnode.InnerText;
                     }
-                    subnode = rsn.SelectSingleNode("desdraroria::proxyAddress");
+                    subnode = rsn.SelectSingleNode("child::proxyAddress");
                     if(subnode!=null) 
                     {
                         rss.proxyAddress=subnode.InnerText;
                     }
-                    subnode = rsn.SelectSingleNode("desdraroria::clientPortNumber");
+                    subnode = rsn.SelectSingleNode("child::clientPortNumber");
                     if(subnode!=null) 
                     {
                         rss.clientPortNumber=subnode.InnerText;
                     }
-                    subnode = rsn.SelectSingleNode("desdraroria::lifetime");
+                    subnode = rsn.SelectSingleNode("child::lifetime");
                     if(subnode!=null) 
                     {
                         rss.lifetime=subnode.InnerText;
                     }
-                    subnode = rsn.SelectSingleNode("desdraroria::lastReferenced");
+                    subnode = rsn.SelectSingleNode("child::lastReferenced");
                     if(subnode!=null) 
                     {
                         rss.lastReferenced=subnode.InnerText;
                     }	
-                    subnode = rsn.SelectSingleNode("desdraroria::url");
+                    subnode = rsn.SelectSingleNode("child::url");
                     if(subnode!=null) 
                     {
                         rss.url=subnode.InnerText;
@@ -150,42 +150,42 @@ namespace XMLDataSnake
 
                 if(rdn!=null)
                 {
-                    subnode = rdn.SelectSingleNode("desdraroria::version");
+                    subnode = rdn.SelectSingleNode("child::version");
                     if(subnode!=null) 
                     {
                         rds.version=subnode.InnerText;
                     }
-                    subnode = rdn.SelectSingleNode("desdraroria::bdmVersion");
+                    subnode = rdn.SelectSingleNode("child::bdmVersion");
                     if(subnode!=null) 
                     {
                         rds.bdmVersion=subnode.InnerText;
                     }
-                    subnode = rdn.SelectSingleNode("desdraroria::gpmMinVersionMajor");
+                    subnode = rdn.SelectSingleNode("child::gpmMinVersionMajor");
                     if(subnode!=null) 
                     {
                         rds.gpmMinVersionMajor=subnode.InnerText;
                     }
-                    subnode = rdn.SelectSingleNode("desdraroria::gpmMinVersionMinor");
+                    subnode = rdn.SelectSingleNode("child::gpmMinVersionMinor");
                     if(subnode!=null) 
                     {
                         rds.gpmMinVersionMinor=subnode.InnerText;
                     }
-                    subnode = rdn.SelectSingleNode("desdraroria::gpmActualVersionMajor");
+                    subnode = rdn.SelectSingleNode("child::gpmActualVersionMajor");
                     if(subnode!=null) 
                     {
                         rds.gpmActualVersionMajor=subnode.InnerText;
                     }
-                    subnode = rdn.SelectSingleNode("desdraroria::gpmActualVersionMinor");
+                    subnode = rdn.SelectSingleNode("child::gpmActualVersionMinor");
                     if(subnode!=null) 
                     {
                         rds.gpmActualVersionMinor=subnode.InnerText;
                     }
-                    subnode = rdn.SelectSingleNode("desdraroria::queueManagerName");
+                    subnode = rdn.SelectSingleNode("child::queueManagerName");
                     if(subnode!=null) 
                     {
                         rds.queueManagerName=subnode.InnerText;
                     }
-                    subnode =  rdn.SelectSingleNode("desdraroria::url");
+                    subnode =  rdn.SelectSingleNode("child::url");
                     if(subnode!=null) 
                     {
                         rds.url=subnode.InnerText;
@@ -198,12 +198,12 @@ namespace XMLDataSnake
 
                 if(pms!=null)
                 {
-                   subnode = pms.SelectSingleNode("desdraroria::url");
+                   subnode = pms.SelectSingleNode("child::url");
                     if(subnode!=null) 
                     {
                         pmss.url=subnode.InnerText;
                     }
-                   subnode = pms.SelectSingleNode("desdraroria::OverrideAutoPassword");
+                   subnode = pms.SelectSingleNode("child::OverrideAutoPassword");
                     if(subnode!=null) 
                     {
                         // The comparison ignores case. That accepts the "True"/"False" that
@@ -219,7 +219,7 @@ namespace XMLDataSnake
                 
                 if(inis!=null)
                 {
-                    subnode = inis.SelectSingleNode("desdraroria::Setlogging");
+                    subnode = inis.SelectSingleNode("child::Setlogging");
                     if (subnode!=null)
                     {
                         ins.Setlogging=subnode.InnerText;
@@ -235,7 +235,7 @@ namespace XMLDataSnake
                             SituationHandlerClass.Instance.SetLoging(logingOn.NO);
                         }
                     }
-                    subnode = inis.SelectSingleNode("desdraroria::SetEventLogging");
+                    subnode = inis.SelectSingleNode("child::SetEventLogging");
                     if (subnode!=null)
                     {
                         ins.SetEventLogging=subnode.InnerText;
@@ -248,7 +248,7 @@ namespace XMLDataSnake
                             SituationHandlerClass.Instance.SetEventLog(eventLogging.NO);
                         }
                     }
-                    subnode = inis.SelectSingleNode("desdraroria::SetTrace");
+                    subnode = inis.SelectSingleNode("child::SetTrace");
                     if (subnode!=null)
                     {
                         ins.SetTrace=subnode.InnerText;
@@ -262,19 +262,19 @@ namespace XMLDataSnake
                             SituationHandlerClass.Instance.SetTraceLog(traceLogging.NO);
                         }
                     }
-                    subnode = inis.SelectSingleNode("desdraroria::QueuePollingTime");
+                    subnode = inis.SelectSingleNode("child::QueuePollingTime");
                     if (subnode!=null)
                     { 
                         // This value is kept as text. The number is checked only later, in
                         // ReturnQueuePollingTime.
                         ins.QueuePollingTime=subnode.InnerText;
                     }
-                    subnode = inis.SelectSingleNode("desdraroria::PortNum");
+                    subnode = inis.SelectSingleNode("child::PortNum");
                     if (subnode!=null)
                     {
                         ins.portNum=subnode.InnerText;
                     }
-                    subnode = inis.SelectSingleNode("desdraroria::ProductID");
+                    subnode = inis.SelectSingleNode("child::ProductID");
                     if (subnode!=null)
                     {
                         ins.ProductID=subnode.InnerText;
@@ -318,10 +318,10 @@ namespace XMLDataSnake
                 XmlNode rsn, rdn, pms, inis;
                 XmlElement xe = xmlDoc.DocumentElement;
 
-                rsn = xe.SelectSingleNode("desdraroria::RegisterService");
-                rdn = xe.SelectSingleNode("desdraroria::RetrieveDocument");
-                pms = xe.SelectSingleNode("desdraroria::PasswordMaintenanceService");
-                inis= xe.SelectSingleNode("desdraroria::IniSettings");
+                rsn = xe.SelectSingleNode("child::RegisterService");
+                rdn = xe.SelectSingleNode("child::RetrieveDocument");
+                pms = xe.SelectSingleNode("child::PasswordMaintenanceService");
+                inis= xe.SelectSingleNode("child::IniSettings");
                 
 
                 XmlElement temp = xmlDoc.CreateElement("version");
