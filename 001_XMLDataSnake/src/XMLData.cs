@@ -336,6 +336,10 @@ namespace XMLDataSnake
                 temp.InnerText=rss.proxyAddress;
                 rsn.AppendChild(temp);	
 
+                temp = xmlDoc.CreateElement("clientPortNumber");
+                temp.InnerText=rss.clientPortNumber;
+                rsn.AppendChild(temp);	
+
                 temp = xmlDoc.CreateElement("lifetime");
                 temp.InnerText=rss.lifetime;
                 rsn.AppendChild(temp);	
