@@ -1409,8 +1409,8 @@ namespace WebServiceConnect
 		}
 
 		/// <summary>
-		/// Always returns "", so the qTime field stays empty in the printer message.
-		/// GetTimQueuedDocumentResponse holds the actual value.
+		/// Always returns "". GetTimQueuedDocumentResponse holds the actual value, and the printer
+		/// message takes its qTime from there.
 		/// </summary>
 		public string GetTimeQueuedDocumentResponse()
 		{
@@ -1712,7 +1712,7 @@ namespace WebServiceConnect
 					msg.sysInf.qDate = System.Text.Encoding.ASCII.GetBytes(temp.Substring(0,Math.Min(temp.Length, 9)));
 				}
 
-				temp = GetTimeQueuedDocumentResponse();
+				temp = GetTimQueuedDocumentResponse();
 				if ( temp != null)
 				{
 					msg.sysInf.qTime = System.Text.Encoding.ASCII.GetBytes(temp.Substring(0,Math.Min(temp.Length, 8)));
