@@ -110,7 +110,7 @@ namespace Gateway
             thread.Start();
         }
 
-        private GpdsDocument Queued(GpdsDocument document)
+        private static GpdsDocument Queued(GpdsDocument document)
         {
             if (document.gpdsContextInfo == null)
             {
@@ -178,6 +178,10 @@ namespace Gateway
             finally
             {
                 client.Close();
+                lock (notifyClients)
+                {
+                    notifyClients.Remove(client);
+                }
             }
         }
         #endregion
