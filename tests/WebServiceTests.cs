@@ -125,6 +125,14 @@ namespace Tests
             Assert.Equal("03B045L012210", Ascii(message, 193, 13));
             Assert.Equal("SCN0000000001", Ascii(message, 212, 13));
             Assert.Equal("PASSENGER SMITH/JOHN MR ", Ascii(message, 225, 24));
+
+            // A text image without a print length gives a message with no data.
+            DocumentImage image = gateway.Queues["PRINTQ"].Peek().payload[0].documentImage;
+            image.format = "TEXT";
+            image.printLength = 0;
+            message = RetrievedPrinterMessage();
+            Assert.Equal(225, message.Length);
+            Assert.Equal(new byte[] { 19, 1, 0, 0, 0, 19 }, message.Skip(206).Take(6));
         }
 
         [Fact]

@@ -1653,6 +1653,7 @@ namespace WebServiceConnect
 				msg.dpsDat.attrib.version		= new byte[1];
 				msg.dpsDat.attrib.length		= new byte[4];
 				msg.dpsDat.scn					= new byte[13];
+				msg.dpsDat.data					= new byte[0];
 
 
 				//declare Attrib blocks length
@@ -1861,7 +1862,7 @@ namespace WebServiceConnect
 					printlength = imagelength;
 				}
 				// A BASE64 image is decoded in full and printlength is ignored. Text images are
-				// cut to printlength characters, and if printlength is 0 or less no data is set.
+				// cut to printlength characters, and if printlength is 0 or less the data stays empty.
 				if(format == "BASE64")
 				{
 					msg.dpsDat.data = Convert.FromBase64String(temp);
