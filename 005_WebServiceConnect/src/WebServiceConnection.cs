@@ -188,6 +188,7 @@ namespace WebServiceConnect
 			{
 				SituationHandlerClass.Instance.ShowErrorMessage("Numeric Data not formated correctly" + e.Message,
 																"RetrieveDocument, RegisterService.cs");
+				return(-1);
 			}
 
 			request.Task = task;
