@@ -1362,8 +1362,8 @@ namespace WebServiceConnect
 					{
 						if (regisResponse.errorResponse.SOARequest.errorSummary.errorDetails != null)
 						{
-							// Unlike the document variant, Text is not checked for null here.
-							_return = regisResponse.errorResponse.SOARequest.errorSummary.errorDetails[0].Text[0];
+							if (regisResponse.errorResponse.SOARequest.errorSummary.errorDetails[0].Text != null)
+								_return = regisResponse.errorResponse.SOARequest.errorSummary.errorDetails[0].Text[0];
 						}
 					}
 				}
