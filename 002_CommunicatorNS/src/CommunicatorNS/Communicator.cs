@@ -125,6 +125,7 @@ namespace CommunicatorNS
                         i++;
                         if (i > 1000) {
                             SituationHandlerClass.Instance.ShowErrorMessage("No Notify Event Recieved", "Startup, Controller.cs");
+                            NotifyAgentStop();
                             creating = false;
                             return (int)ReturnCodeEnum.Error;
                         }
@@ -168,6 +169,7 @@ namespace CommunicatorNS
                             return (int)ReturnCodeEnum.Error;
                         }
                         SituationHandlerClass.Instance.ShowErrorMessage("wsc.registerService " + returnCode, "Startup, Controller.cs");
+                        NotifyAgentStop();
                         creating = false;
                         // Any other nonzero registration code is returned to the caller unchanged.
                         return returnCode;
@@ -202,6 +204,7 @@ namespace CommunicatorNS
             catch (NotifyException re) {
                 // Assumes the NotifyException carries an inner exception.
                 SituationHandlerClass.Instance.ShowErrorMessage(re.Message + "\n" + re.InnerException.Message, "NotifyAgentStart,Controller.cs");
+                NotifyAgentStop();
             }
             return connected;
         }
