@@ -268,6 +268,7 @@ namespace SituationHandler
 			if (myKey != null)
 			{
 				compareReg = (string)myKey.GetValue("ClientID");
+				myKey.Close();
 			}
 			return (compareReg);    
 		}
@@ -283,6 +284,7 @@ namespace SituationHandler
 			if (myKey != null)
 			{
 				printerReg = (string)myKey.GetValue("CurrentConfig");
+				myKey.Close();
 			}
 			return (printerReg);    
 		}
@@ -305,6 +307,8 @@ namespace SituationHandler
 				}
 				adapter.Dispose();
 			}
+			managementObjectCollection.Dispose();
+			managementClass.Dispose();
 			return (macAdress);			
 		}
 
