@@ -49,7 +49,7 @@ namespace SituationHandler
 	/// </summary>
 	public sealed class SituationHandlerClass
 	{
-		private const string logFileName = @"Elsavan International";
+		private const string eventLogName = @"Elsavan International";
 		private string logAppName;
 		private System.Diagnostics.EventLog logEvent = null;
 		
@@ -105,9 +105,9 @@ namespace SituationHandler
 			el = eventIn;
 		}
 		
-		public void SetTraceLog (traceLogging eventIn)
+		public void SetTraceLog (traceLogging traceIn)
 		{
-			this.tl = eventIn;
+			this.tl = traceIn;
 		}
 		
 		public bool GetTraceLog()
@@ -201,7 +201,7 @@ namespace SituationHandler
 			{
 				if (!System.Diagnostics.EventLog.SourceExists(logAppName)) 
 				{ 
-					System.Diagnostics.EventLog.CreateEventSource (logAppName, logFileName); 
+					System.Diagnostics.EventLog.CreateEventSource (logAppName, eventLogName); 
 				}
 				
 				logEvent = new System.Diagnostics.EventLog();
@@ -264,13 +264,13 @@ namespace SituationHandler
 		{
 
 			RegistryKey myKey = Registry.LocalMachine.OpenSubKey ("Software\\Elsavan International\\Focalpoint Document Production Server\\CurrentVersion");
-			string compareReg = "";
+			string clientIdReg = "";
 			if (myKey != null)
 			{
-				compareReg = (string)myKey.GetValue("ClientID");
+				clientIdReg = (string)myKey.GetValue("ClientID");
 				myKey.Close();
 			}
-			return (compareReg);    
+			return (clientIdReg);    
 		}
 		
 		/// <summary>
@@ -280,13 +280,13 @@ namespace SituationHandler
 		public string GetRegistryPath()
 		{
 			RegistryKey myKey = Registry.LocalMachine.OpenSubKey ("Software\\Elsavan International\\Focalpoint Document Production Server\\CurrentVersion");
-			string printerReg = "";
+			string configPathReg = "";
 			if (myKey != null)
 			{
-				printerReg = (string)myKey.GetValue("CurrentConfig");
+				configPathReg = (string)myKey.GetValue("CurrentConfig");
 				myKey.Close();
 			}
-			return (printerReg);    
+			return (configPathReg);    
 		}
 
 		/// <summary>
@@ -295,7 +295,7 @@ namespace SituationHandler
 		/// </summary>
 		public string GetMACaddress()
 		{
-			string macAdress = String.Empty;
+			string macAddress = String.Empty;
 			
 			ManagementClass managementClass = new ManagementClass("Win32_NetworkAdapterConfiguration");
 			ManagementObjectCollection managementObjectCollection = managementClass.GetInstances();
@@ -303,13 +303,13 @@ namespace SituationHandler
 			{
 				if ((bool)adapter["IPEnabled"])
 				{
-					macAdress = adapter["MacAddress"].ToString();
+					macAddress = adapter["MacAddress"].ToString();
 				}
 				adapter.Dispose();
 			}
 			managementObjectCollection.Dispose();
 			managementClass.Dispose();
-			return (macAdress);			
+			return (macAddress);			
 		}
 
 		/// <summary>
