@@ -1658,13 +1658,13 @@ namespace WebServiceConnect
 
 
 				//declare Attrib blocks length
-				uint sAttribBlockLength = 105;
+				uint prtInfBlockLength = 105;
 				uint sysInfoBlockLength = 76;
 
 				//Fill lengths for predefined fields
 				msg.sPrtInf.attrib.id[0]			= 17;
 				msg.sPrtInf.attrib.version[0]		= 1;
-				int_2_byte(sAttribBlockLength, ref msg.sPrtInf.attrib.length);
+				int_2_byte(prtInfBlockLength, ref msg.sPrtInf.attrib.length);
 
 				msg.sysInf.attrib.id[0]				= 18;
 				msg.sysInf.attrib.version[0]		= 1;
@@ -1791,12 +1791,12 @@ namespace WebServiceConnect
 
 
 				//declare barcode blocks length
-				uint pThread = 19;
+				uint barCodeBlockLength = 19;
 
 				//Fill lengths for predefined fields
 				msg.barCd.attrib.id[0]				= 20;
 				msg.barCd.attrib.version[0]			= 1;
-				int_2_byte( pThread, ref msg.barCd.attrib.length);
+				int_2_byte( barCodeBlockLength, ref msg.barCd.attrib.length);
 
 				//fill values
 				temp = GetBarCodeReadRepeatMPDDocumentResponse();
@@ -1881,7 +1881,7 @@ namespace WebServiceConnect
 				int_2_byte(dpsDatBlockLength, ref msg.dpsDat.attrib.length);
 
 				//Fill message header fields
-				uint totalMessageLength = 6 + sAttribBlockLength + sysInfoBlockLength + pThread + dpsDatBlockLength;
+				uint totalMessageLength = 6 + prtInfBlockLength + sysInfoBlockLength + barCodeBlockLength + dpsDatBlockLength;
 	
 				msg.sAttrib.id[0] = 1;
 				msg.sAttrib.version[0] = 1;
