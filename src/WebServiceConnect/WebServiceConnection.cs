@@ -1568,7 +1568,7 @@ namespace WebServiceConnect
 			for (int i = 0; i < field.Length;i++)
 			{
 				tiny *= 256;
-				tiny += Convert.ToUInt16(field[i]); 
+				tiny += field[i]; 
 			}
 
 			inValue = tiny;
@@ -1901,10 +1901,9 @@ namespace WebServiceConnect
 		/// Serializes a PrtMsg into one flat buffer whose size is taken from the big-endian total
 		/// length in sAttrib.length. Each CopyTo offset is the previous offset plus the size of the
 		/// field written before it, so the "count +=" steps are one field behind: for example
-		/// display is written at offset 19 (6 header + 6 block attrib + 4 length bytes skipped
-		/// before display... i.e. 6+1+1+4+... ) and docClass at display's offset plus 50. Changing
-		/// any field size in ConvertToNeededFormat means changing the increment on the following
-		/// line here.
+		/// display is written at offset 12 (after the 6-byte header and the block's 6-byte attrib)
+		/// and docClass at display's offset plus 50. Changing any field size in
+		/// ConvertToNeededFormat means changing the increment on the following line here.
 		/// </summary>
 		public byte[] ConvertToBytes (PrtMsg inbound)
 		{
@@ -1915,9 +1914,7 @@ namespace WebServiceConnect
 			try
 				{
 				byteToInt(ref blockLength, inbound.sAttrib.length);
-				count = blockLength;
-				field = new byte [count];
-				count = 0;
+				field = new byte [blockLength];
 
 				//Fill message header fields
 				inbound.sAttrib.id.CopyTo(field, count);
@@ -2038,8 +2035,7 @@ namespace WebServiceConnect
 			request.Task.Document.payload[0].documentImage = null;
 			request.Task.Document.payload[0].response = new WebServiceConnect.com.elsavan.stpintapp1.Response();
 			
-			string temp = System.Convert.ToBase64String(data);
-			request.Task.Document.payload[0].response.responseText = temp;
+			request.Task.Document.payload[0].response.responseText = System.Convert.ToBase64String(data);
 			request.Task.Document.payload[0].response.responseCode = answerbackCode;
 
 			//setup Authentication
