@@ -48,12 +48,10 @@ namespace CommunicatorNS
         /// </summary>
         public bool Creating()
         {
-            bool temp;
             lock (typeof(Communicator))
             {
-                temp = creating;
+                return creating;
             }
-            return temp;
         }
         
         #region files
@@ -83,9 +81,7 @@ namespace CommunicatorNS
                     {
                         SituationHandlerClass.Instance.ShowErrorMessage("Error with snakes loadData!", "Startup,Controller.cs");
                     }
-                    System.DateTime startTime = System.DateTime.Now;
-                    string time = startTime.ToString();
-                    SituationHandlerClass.Instance.ShowMessage("Time:" + time);                    
+                    SituationHandlerClass.Instance.ShowMessage("Time:" + System.DateTime.Now);
 
                     SituationHandlerClass.Instance.ShowMessage("Startup");
 
@@ -334,9 +330,7 @@ namespace CommunicatorNS
                 ShutDown();
                 // StartUp runs even if ShutDown found nothing alive, so this also serves as a
                 // first start.
-                int ret = StartUp();
-
-                return ret;
+                return StartUp();
             }
         }
         #endregion

@@ -20,8 +20,7 @@ namespace ObveRix
             {
                 communicator = new CommunicatorNS.Communicator();
             }
-            int retVal = communicator.StartUp();
-            return retVal;
+            return communicator.StartUp();
         }
 
         public void ShutDown()
