@@ -7,8 +7,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 7, through the COM class as the host calls it, against the stand-in's notify proxy and
-    /// services.
+    /// Start-up and shut-down of the link, through the COM class as the host calls it, against the
+    /// stand-in's notify proxy and services.
     /// </summary>
     public class CommunicatorTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 8: the password change through the COM class, against the stand-in.
+    /// The password change through the COM class, against the stand-in.
     /// </summary>
     public class PasswordTests
     {

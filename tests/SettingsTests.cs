@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 1 and 2: settings, and the situation handler's outputs and look-ups.
+    /// Settings, and the situation handler's outputs and look-ups.
     /// </summary>
     public class SettingsTests
     {

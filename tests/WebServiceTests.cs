@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 3 to 6: registration, document retrieval, the printer message and the answerback,
+    /// Registration, document retrieval, the printer message and the answerback,
     /// against the gateway stand-in.
     /// </summary>
     public class WebServiceTests : IDisposable
